@@ -23,10 +23,9 @@ namespace XmlFellow.UI
             {
                 string s = key.ToString();
                 hotKeyCombo.Items.Add(s);
-                // Masking with Keys.F16 (0x7F) drops the Shift, Control and Alt bits. Every listed
-                // key lies between Escape (0x1B) and F12 (0x7B), so its code survives: Control|F5
+                // Masking with Keys.KeyCode drops only the Shift, Control and Alt bits: Control|F5
                 // gives F5.
-                if ((hotKey & Keys.F16) == key)
+                if ((hotKey & Keys.KeyCode) == key)
                     hotKeyCombo.SelectedItem = s;
             }
             isShiftKeyCheckBox.Checked = (hotKey & Keys.Shift) == Keys.Shift;

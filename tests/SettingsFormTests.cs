@@ -94,10 +94,12 @@ namespace XmlFellow.Tests
             }
         }
 
-        [Fact]
-        public void KeyOutsideTheListSelectsNoKeyButKeepsModifiers()
+        [Theory]
+        [InlineData(Keys.F13)]
+        [InlineData(Keys.OemSemicolon)]
+        public void KeyOutsideTheListSelectsNoKeyButKeepsModifiers(Keys key)
         {
-            using (SettingsForm form = new SettingsForm(Keys.Control | Keys.Shift | Keys.F13, FixOptions.None, false))
+            using (SettingsForm form = new SettingsForm(Keys.Control | Keys.Shift | key, FixOptions.None, false))
             {
                 Assert.Null(Find<ComboBox>(form, "hotKeyCombo").SelectedItem);
                 Assert.True(Find<CheckBox>(form, "isShiftKeyCheckBox").Checked);
