@@ -6,6 +6,9 @@ namespace XmlFellow.UI
 {
     public partial class SettingsForm : Form
     {
+        // The key code passed in, handed back while no key is selected.
+        private Keys givenHotKeyCode;
+
         public SettingsForm(Keys hotKey, FixOptions fixOptions, bool runAtStartup)
         {
             // The controls exist only after this call, so it must run first.
@@ -19,6 +22,7 @@ namespace XmlFellow.UI
         {
             // Items hold enum names so that HotKeySettings can parse them back. If the key code
             // falls outside this range, no item gets selected.
+            givenHotKeyCode = hotKey & Keys.KeyCode;
             for (Keys key = Keys.Escape; key <= Keys.F12; ++key)
             {
                 string s = key.ToString();
@@ -66,9 +70,8 @@ namespace XmlFellow.UI
         {
             get
             {
-                // This needs a selected item, and its text must be a name produced by
-                // Keys.ToString.
-                Keys hotKeyCode = (Keys)Enum.Parse(typeof(Keys), hotKeyCombo.SelectedItem.ToString());
+                // A selected item's text must be a name produced by Keys.ToString.
+                Keys hotKeyCode = hotKeyCombo.SelectedItem == null ? givenHotKeyCode : (Keys)Enum.Parse(typeof(Keys), hotKeyCombo.SelectedItem.ToString());
                 Keys hotKey = hotKeyCode;
                 if (isShiftKeyCheckBox.Checked)
                     hotKey |= Keys.Shift;

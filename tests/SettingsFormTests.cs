@@ -97,13 +97,15 @@ namespace XmlFellow.Tests
         [Theory]
         [InlineData(Keys.F13)]
         [InlineData(Keys.OemSemicolon)]
-        public void KeyOutsideTheListSelectsNoKeyButKeepsModifiers(Keys key)
+        public void KeyOutsideTheListSelectsNoKeyAndIsHandedBackOnOK(Keys key)
         {
             using (SettingsForm form = new SettingsForm(Keys.Control | Keys.Shift | key, FixOptions.None, false))
             {
                 Assert.Null(Find<ComboBox>(form, "hotKeyCombo").SelectedItem);
                 Assert.True(Find<CheckBox>(form, "isShiftKeyCheckBox").Checked);
                 Assert.True(Find<CheckBox>(form, "isCtrlKeyCheckBox").Checked);
+                Assert.Equal(DialogResult.OK, ConfirmWithOK(form));
+                Assert.Equal(Keys.Control | Keys.Shift | key, form.HotKeySettings);
             }
         }
     }
