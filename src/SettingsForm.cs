@@ -71,8 +71,7 @@ namespace XmlFellow.UI
             get
             {
                 // A selected item's text must be a name produced by Keys.ToString.
-                Keys hotKeyCode = hotKeyCombo.SelectedItem == null ? givenHotKeyCode : (Keys)Enum.Parse(typeof(Keys), hotKeyCombo.SelectedItem.ToString());
-                Keys hotKey = hotKeyCode;
+                Keys hotKey = hotKeyCombo.SelectedItem == null ? givenHotKeyCode : (Keys)Enum.Parse(typeof(Keys), hotKeyCombo.SelectedItem.ToString());
                 if (isShiftKeyCheckBox.Checked)
                     hotKey |= Keys.Shift;
                 if (isCtrlKeyCheckBox.Checked)
