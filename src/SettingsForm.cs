@@ -25,12 +25,12 @@ namespace XmlFellow.UI
             givenHotKeyCode = hotKey & Keys.KeyCode;
             for (Keys key = Keys.Escape; key <= Keys.F12; ++key)
             {
-                string s = key.ToString();
-                hotKeyCombo.Items.Add(s);
+                string keyName = key.ToString();
+                hotKeyCombo.Items.Add(keyName);
                 // Masking with Keys.KeyCode drops only the Shift, Control and Alt bits: Control|F5
                 // gives F5.
                 if ((hotKey & Keys.KeyCode) == key)
-                    hotKeyCombo.SelectedItem = s;
+                    hotKeyCombo.SelectedItem = keyName;
             }
             isShiftKeyCheckBox.Checked = (hotKey & Keys.Shift) == Keys.Shift;
             isCtrlKeyCheckBox.Checked = (hotKey & Keys.Control) == Keys.Control;
