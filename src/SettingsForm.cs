@@ -22,14 +22,14 @@ namespace XmlFellow.UI
         {
             // Items hold enum names so that HotKeySettings can parse them back. If the key code
             // falls outside this range, no item gets selected.
+            // Masking with Keys.KeyCode drops only the Shift, Control and Alt bits: Control|F5
+            // gives F5.
             givenHotKeyCode = hotKey & Keys.KeyCode;
             for (Keys key = Keys.Escape; key <= Keys.F12; ++key)
             {
                 string keyName = key.ToString();
                 hotKeyCombo.Items.Add(keyName);
-                // Masking with Keys.KeyCode drops only the Shift, Control and Alt bits: Control|F5
-                // gives F5.
-                if ((hotKey & Keys.KeyCode) == key)
+                if (givenHotKeyCode == key)
                     hotKeyCombo.SelectedItem = keyName;
             }
             isShiftKeyCheckBox.Checked = (hotKey & Keys.Shift) == Keys.Shift;
