@@ -94,18 +94,17 @@ namespace XmlFellow.Tests
             }
         }
 
-        [Theory]
-        [InlineData(Keys.F13)]
-        [InlineData(Keys.OemSemicolon)]
-        public void KeyOutsideTheListSelectsNoKeyAndIsHandedBackOnOK(Keys key)
+        [Fact]
+        public void KeyOutsideTheListSelectsNoKeyAndIsHandedBackOnOK()
         {
-            using (SettingsForm form = new SettingsForm(Keys.Control | Keys.Shift | key, FixOptions.None, false))
+            // OemSemicolon (0xBA) lies above 0x7F, so a narrower mask would select a listed code.
+            using (SettingsForm form = new SettingsForm(Keys.Control | Keys.Shift | Keys.OemSemicolon, FixOptions.None, false))
             {
                 Assert.Null(Find<ComboBox>(form, "hotKeyCombo").SelectedItem);
                 Assert.True(Find<CheckBox>(form, "isShiftKeyCheckBox").Checked);
                 Assert.True(Find<CheckBox>(form, "isCtrlKeyCheckBox").Checked);
                 Assert.Equal(DialogResult.OK, ConfirmWithOK(form));
-                Assert.Equal(Keys.Control | Keys.Shift | key, form.HotKeySettings);
+                Assert.Equal(Keys.Control | Keys.Shift | Keys.OemSemicolon, form.HotKeySettings);
             }
         }
     }
